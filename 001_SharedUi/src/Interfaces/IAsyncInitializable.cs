@@ -1,0 +1,7 @@
+namespace Shared.Ui.Interfaces
+{
+    public interface IAsyncInitializable
+    {
+        Task EnsureInitializedAsync();
+    }
+}

@@ -1,0 +1,14 @@
+using Shared.Ui.Enums;
+
+namespace Shared.Ui.Interfaces;
+
+public interface IMessageDialogService
+{
+    MessageDialogResult Show(string messageBoxText, string caption = "", MessageDialogButton button = MessageDialogButton.OK, MessageDialogIcon icon = MessageDialogIcon.None);
+
+    void ShowError(string messageBoxText, string caption = "")
+    {
+        messageBoxText = System.Text.RegularExpressions.Regex.Replace(messageBoxText, "An unexpected error occurred invoking .*? on the server. .*?Exception:", string.Empty);
+        Show(messageBoxText, caption, MessageDialogButton.OK, MessageDialogIcon.Error);
+    }
+}

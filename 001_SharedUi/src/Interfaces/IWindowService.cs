@@ -1,0 +1,8 @@
+namespace Shared.Ui.Interfaces
+{
+    public interface IWindowService
+    {
+        Task<TResult?> ShowDialogAsync<TViewModel, TResult>(TViewModel viewModel);
+        void ShowWindow<TViewModel>();
+    }
+}
