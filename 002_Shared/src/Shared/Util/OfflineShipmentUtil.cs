@@ -25,7 +25,7 @@ public static class OfflineShipmentUtil
             $"{nameof(OfflineShipment.OfflineShipmentLines)}.{nameof(OfflineShipmentLine.OfflineShipmentLineAllocations)}.{nameof(OfflineShipmentLineAllocation.Product)}.{nameof(Product.UOM)}",
             $"{nameof(OfflineShipment.OfflineShipmentLines)}.{nameof(OfflineShipmentLine.OfflineShipmentLineAllocations)}.{nameof(OfflineShipmentLineAllocation.Product)}.{nameof(Product.ProductUoms)}",
             $"{nameof(OfflineShipment.OfflineShipmentLines)}.{nameof(OfflineShipmentLine.OfflineShipmentLineAllocations)}.{nameof(OfflineShipmentLineAllocation.Product)}.{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}",
-            $"{nameof(OfflineShipment.OfflineShipmentLines)}.{nameof(OfflineShipmentLine.OfflineShipmentLineAllocations)}.{nameof(OfflineShipmentLineAllocation.Product)}.{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}.{nameof(StockTrackingUOM.BaseUom)}",
+            $"{nameof(OfflineShipment.OfflineShipmentLines)}.{nameof(OfflineShipmentLine.OfflineShipmentLineAllocations)}.{nameof(OfflineShipmentLineAllocation.Product)}.{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}.{nameof(UOM.BaseUom)}",
             $"{nameof(OfflineShipment.OfflineShipmentLines)}.{nameof(OfflineShipmentLine.OfflineShipmentLineAllocations)}.{nameof(OfflineShipmentLineAllocation.ProductPackaging)}",
             $"{nameof(OfflineShipment.OfflineShipmentLines)}.{nameof(OfflineShipmentLine.MainUOM)}",
             $"{nameof(OfflineShipment.OfflineShipmentLines)}.{nameof(OfflineShipmentLine.Product)}",

@@ -7,6 +7,6 @@ public static class ProductUomUtil
     public static string[] ProductIncludes =>
         [
             $"{nameof(ProductUom.UOM)}",
-            $"{nameof(ProductUom.UOM)}.{nameof(StockTrackingUOM.BaseUom)}",
+            $"{nameof(ProductUom.UOM)}.{nameof(UOM.BaseUom)}",
         ];
 }

@@ -32,7 +32,7 @@ public static class ProductUtil
         $"{nameof(Product.ProductType)}.{nameof(ProductType.LotType)}",
         $"{nameof(Product.ProductUoms)}",
         $"{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}",
-        $"{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}.{nameof(StockTrackingUOM.BaseUom)}",
+        $"{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}.{nameof(UOM.BaseUom)}",
         $"{nameof(Product.UOM)}"
     ];
 
@@ -48,7 +48,7 @@ public static class ProductUtil
         $"{nameof(Product.ProductType)}.{nameof(ProductType.LotType)}",
         $"{nameof(Product.ProductUoms)}",
         $"{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}",
-        $"{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}.{nameof(StockTrackingUOM.BaseUom)}",
+        $"{nameof(Product.ProductUoms)}.{nameof(ProductUom.UOM)}.{nameof(UOM.BaseUom)}",
         $"{nameof(Product.StockTrackingType)}",
         $"{nameof(Product.UOM)}"
     ];
@@ -91,7 +91,7 @@ public static class ProductUtil
         }
 
         var minWeight = eggSizes.Min(x => x.MinWeight);
-        var maxWeight = eggSizes.Max(x => x.MaxWeight);
+        var maxWeight = eggSizes.Any(x => x.MaxWeight == null) ? null : eggSizes.Max(x => x.MaxWeight);
         if (maxWeight == null)
         {
             return $">= {minWeight:F0}g";

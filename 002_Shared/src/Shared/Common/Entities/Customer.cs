@@ -1,0 +1,7 @@
+namespace Shared.Common.Entities;
+
+public class Customer
+{
+    public Guid? Id { get; set; }
+    public ICollection<CustomerAddress> CustomerAddresses { get; set; } = [];
+}

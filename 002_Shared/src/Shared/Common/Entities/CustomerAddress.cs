@@ -1,0 +1,7 @@
+namespace Shared.Common.Entities;
+
+public class CustomerAddress
+{
+    public Guid? Id { get; set; }
+    public Country? Country { get; set; }
+}

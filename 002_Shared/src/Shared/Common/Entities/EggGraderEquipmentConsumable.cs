@@ -1,0 +1,8 @@
+namespace Shared.Common.Entities;
+
+public class EggGraderEquipmentConsumable
+{
+    public Guid? Id { get; set; }
+    public Product? Product { get; set; }
+    public UOM? UOM { get; set; }
+}

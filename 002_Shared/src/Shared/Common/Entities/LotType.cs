@@ -1,0 +1,6 @@
+namespace Shared.Common.Entities;
+
+public class LotType
+{
+    public Guid? Id { get; set; }
+}

@@ -1,0 +1,7 @@
+namespace Shared.Common.Entities;
+
+public class PackSpecLevel
+{
+    public Guid? Id { get; set; }
+    public ICollection<PackSpecMaterial> PackSpecMaterials { get; set; } = [];
+}

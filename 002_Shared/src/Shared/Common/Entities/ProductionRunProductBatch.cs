@@ -1,0 +1,7 @@
+namespace Shared.Common.Entities;
+
+public class ProductionRunProductBatch
+{
+    public Guid? Id { get; set; }
+    public ICollection<ProductionRunBox> ProductionRunBoxes { get; set; } = [];
+}

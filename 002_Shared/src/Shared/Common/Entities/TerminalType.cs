@@ -1,0 +1,6 @@
+namespace Shared.Common.Entities;
+
+public class TerminalType
+{
+    public Guid? Id { get; set; }
+}
