@@ -1,5 +1,6 @@
 using Microsoft.EntityFrameworkCore;
 using Shared.Common.Entities;
+using Shared.Common.ValueObjects;
 
 namespace Shared.Data.DbContexts;
 
@@ -14,6 +15,7 @@ public class AppDbContext(DbContextOptions<AppDbContext> options) : DbContext(op
     public DbSet<ProductionBatch> ProductionBatches => Set<ProductionBatch>();
     public DbSet<ProductionRun> ProductionRuns => Set<ProductionRun>();
     public DbSet<SequenceCounter> SequenceCounters => Set<SequenceCounter>();
+    public DbSet<StockLevel> StockLevels => Set<StockLevel>();
     public DbSet<Supplier> Suppliers => Set<Supplier>();
     public DbSet<Terminal> Terminals => Set<Terminal>();
 }

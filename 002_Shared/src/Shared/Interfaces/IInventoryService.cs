@@ -1,0 +1,9 @@
+using Shared.Common.Filters;
+using Shared.Common.ValueObjects;
+
+namespace Shared.Interfaces;
+
+public interface IInventoryService
+{
+    Task<IEnumerable<StockLevel>> GetStockLevelsAsync(InventoryFilter filter, bool tracking, bool load);
+}

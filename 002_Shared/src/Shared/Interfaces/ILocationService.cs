@@ -1,0 +1,9 @@
+using Shared.Common.Entities;
+using Shared.Common.Filters;
+
+namespace Shared.Interfaces;
+
+public interface ILocationService
+{
+    Task<IEnumerable<Location>> GetAllAsync(string[]? includes, LocationFilter filter);
+}

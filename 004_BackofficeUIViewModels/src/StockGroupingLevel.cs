@@ -1,0 +1,8 @@
+namespace Backoffice.UI.ViewModels;
+
+public enum StockGroupingLevel
+{
+    Location,
+    Lot,
+    Hu
+}
