@@ -1,0 +1,6 @@
+namespace Shared.Common.Entities;
+
+public class DocumentType
+{
+    public Guid? Id { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Common.Entities;
+
+public class EggGraderProductionSystemMapping
+{
+    public Guid? Id { get; set; }
+}

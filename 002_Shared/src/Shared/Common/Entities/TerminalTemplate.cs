@@ -1,0 +1,6 @@
+namespace Shared.Common.Entities;
+
+public class TerminalTemplate
+{
+    public Guid? Id { get; set; }
+}

@@ -1,0 +1,6 @@
+namespace Shared.Common.Entities;
+
+public class UOMCategory
+{
+    public Guid? Id { get; set; }
+}
