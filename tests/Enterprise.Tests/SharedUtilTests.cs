@@ -1,4 +1,5 @@
 using Shared.Common.Entities;
+using Shared.Common.Enums;
 using Shared.Util;
 
 namespace Enterprise.Tests;
@@ -69,5 +70,20 @@ public class SharedUtilTests
         Assert.Equal(first, Uuid5Util.Generate("L2612011"));
         Assert.NotEqual(first, Uuid5Util.Generate("L2612012"));
         Assert.Equal(5, first.Version);
+    }
+
+    [Fact]
+    public void SequenceScopeKey_NamesEachPartAndHashesToSha256()
+    {
+        var date = new DateTime(2026, 12, 11);
+        var location = Guid.NewGuid();
+
+        var ssccKey = SequenceCounterUtil.BuildScopeKey(SequenceScopeTypeCode.Sscc, null, null, null, " 5601234 ", 9);
+        var lotKey = SequenceCounterUtil.BuildScopeKey(SequenceScopeTypeCode.Lot, date, location, null, "  ", null);
+
+        Assert.Equal("1|∅|∅|∅|5601234|9", ssccKey);
+        Assert.Equal($"0|2026-12-11|{location:N}|∅|∅|∅", lotKey);
+        Assert.Equal(System.Security.Cryptography.SHA256.HashData("1|∅|∅|∅|5601234|9"u8), SequenceCounterUtil.HashScopeKey(ssccKey));
+        Assert.NotEqual(SequenceCounterUtil.HashScopeKey(ssccKey), SequenceCounterUtil.HashScopeKey(lotKey));
     }
 }
