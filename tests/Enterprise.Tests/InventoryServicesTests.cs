@@ -35,8 +35,7 @@ public class InventoryServicesTests : IDisposable
     public async Task StockLevels_FilteredByLocationProductAndLotCode()
     {
         Assert.Equal(4, (await StockLevels(new InventoryFilter())).Count);
-        Assert.All(await StockLevels(new InventoryFilter { LocationIds = [_warehouse.Id!.Value] }), s => Assert.Equal("Armazém", s.Location?.Name));
-        Assert.Equal(2, (await StockLevels(new InventoryFilter { LocationIds = [_warehouse.Id!.Value] })).Count);
+        Assert.Equal(["Armazém", "Armazém"], (await StockLevels(new InventoryFilter { LocationIds = [_warehouse.Id!.Value] })).Select(s => s.Location?.Name));
         Assert.Equal(2, (await StockLevels(new InventoryFilter { ProductIds = [_eggs.Id!.Value] })).Count);
         Assert.Equal("L2612021", Assert.Single(await StockLevels(new InventoryFilter { LotCodeSearch = "1202" })).Lot?.Code);
         Assert.Equal(3, (await StockLevels(new InventoryFilter { LocationIds = [_warehouse.Id!.Value, _empty.Id!.Value], LotCodeSearch = "" })).Count);
