@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace BackofficeExample;
+
+public partial class MainWindow : Window
+{
+    public MainWindow() => InitializeComponent();
+}
