@@ -56,6 +56,21 @@ public class OfflineShipmentLineModelTests
     }
 
     [Fact]
+    public void AUomOfTwoAndAHalfUnits_KeepsItsFraction()
+    {
+        var line = Line();
+        line.Product.ProductUoms.Add(new ProductUom { UOM = new UOM { Id = Guid.NewGuid(), Name = "Caixa", Factor = 2.5m }, ToBaseFactor = 2.5m });
+        line.OfflineShipmentLineAllocations = [new OfflineShipmentLineAllocation { Quantity = 5m, UOMToMainNumerator = 1, UOMToMainDenominator = 1 }];
+        var model = new OfflineShipmentLineModel(line);
+
+        model.SelectedUomOption = model.UomOptions[3];
+        model.RecalculateQuantity();
+
+        Assert.Equal(2m, model.Quantity);
+        Assert.Equal(5m, model.CalculatedBaseQuantity);
+    }
+
+    [Fact]
     public void AllocatedQuantity_IsConvertedToTheLineUom_AndGivesTheBaseQuantity()
     {
         var line = Line();
@@ -70,5 +85,22 @@ public class OfflineShipmentLineModelTests
         Assert.Equal(4m, model.Quantity);
         Assert.Equal(48m, model.CalculatedBaseQuantity);
         Assert.Equal("48 un", model.CalculatedBaseQuantityDescription);
+    }
+
+    [Fact]
+    public void AllocatedQuantity_WithNoUomSelected_IsTakenUnconverted()
+    {
+        var line = Line();
+        line.UOM = null;
+        line.OfflineShipmentLineAllocations =
+        [
+            new OfflineShipmentLineAllocation { Quantity = 36m, UOMToMainNumerator = 1, UOMToMainDenominator = 1 },
+            new OfflineShipmentLineAllocation { Quantity = 2m }
+        ];
+        var model = new OfflineShipmentLineModel(line);
+
+        model.RecalculateQuantity();
+
+        Assert.Equal(38m, model.Quantity);
     }
 }

@@ -40,7 +40,8 @@ namespace Shared.Common.Models
         }
         public decimal GetAllocatedQuantity()
         {
-            return OfflineShipmentLineAllocations.Sum(dla => dla.Quantity * dla.UOMToMainNumerator / dla.UOMToMainDenominator * UOMToMainDenominator / UOMToMainNumerator);
+            // A 0/0 ratio (no unit option selected) leaves the quantity unconverted
+            return OfflineShipmentLineAllocations.Sum(dla => (dla.UOMToMainDenominator == 0 ? dla.Quantity : dla.Quantity * dla.UOMToMainNumerator / dla.UOMToMainDenominator) * (UOMToMainNumerator == 0 ? 1 : UOMToMainDenominator) / (UOMToMainNumerator == 0 ? 1 : UOMToMainNumerator));
         }
 
         public void RecalculateQuantity()
@@ -169,8 +170,10 @@ namespace Shared.Common.Models
 
             else
             {
-                UOMToMainNumerator = (long)toBase;
-                UOMToMainDenominator = 1;
+                long denominator = 1;
+                while (toBase * denominator % 1 != 0) denominator *= 10;
+                UOMToMainNumerator = (long)(toBase * denominator);
+                UOMToMainDenominator = denominator;
             }
         }
     }
