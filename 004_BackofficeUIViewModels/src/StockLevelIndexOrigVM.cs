@@ -49,7 +49,7 @@ public partial class StockLevelIndexOrigVM : ObservableObject
 		_inventoryService = inventoryService;
 		_locationService = locationService;
 
-		InitializeAsync();
+		InitializeAsync().ContinueWith(t => Application.Current.Dispatcher.InvokeAsync(() => MessageBox.Show(t.Exception!.GetBaseException().Message, "Erro", MessageBoxButton.OK, MessageBoxImage.Error)), TaskContinuationOptions.OnlyOnFaulted);
 	}
 
 	private async Task InitializeAsync()
