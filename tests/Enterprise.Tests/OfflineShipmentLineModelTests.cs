@@ -59,7 +59,7 @@ public class OfflineShipmentLineModelTests
     public void AUomOfTwoAndAHalfUnits_KeepsItsFraction()
     {
         var line = Line();
-        line.Product.ProductUoms.Add(new ProductUom { UOM = new UOM { Id = Guid.NewGuid(), Name = "Caixa", Factor = 2.5m }, ToBaseFactor = 2.5m });
+        line.Product!.ProductUoms.Add(new ProductUom { UOM = new UOM { Id = Guid.NewGuid(), Name = "Caixa", Factor = 2.5m }, ToBaseFactor = 2.5m });
         line.OfflineShipmentLineAllocations = [new OfflineShipmentLineAllocation { Quantity = 5m, UOMToMainNumerator = 1, UOMToMainDenominator = 1 }];
         var model = new OfflineShipmentLineModel(line);
 
