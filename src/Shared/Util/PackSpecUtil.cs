@@ -14,7 +14,7 @@ public static class PackSpecUtil
         $"{nameof(PackSpec.PackSpecLevels)}.{nameof(PackSpecLevel.PackSpecMaterials)}.{nameof(PackSpecMaterial.SeparatorUOM)}",
         $"{nameof(PackSpec.PackSpecOperationTypes)}",
         $"{nameof(PackSpec.PackSpecProducts)}",
-        $"{nameof(PackSpec.PackSpecProducts)}.{nameof(Product)}",
+        $"{nameof(PackSpec.PackSpecProducts)}.{nameof(PackSpecProduct.Product)}",
         $"{nameof(PackSpec.PackSpecProducts)}.{nameof(PackSpecProduct.TotalQuantityUOM)}"
     ];
 }
