@@ -93,8 +93,8 @@ public static class OfflineShipmentUtil
             var serialNumber = await sequenceCounterService.AllocateNextSsccNumberAsync(company.GS1Prefix, extensionDigit);
 
             const int SSCC_WITHOUT_CHECK_DIGIT_LENGTH = 17;
-            var serialNumberPaddingChar = $"D{SSCC_WITHOUT_CHECK_DIGIT_LENGTH - 1 - company.GS1Prefix.Length}";
-            var ssccCodeWithoutCheckDigit = $"{extensionDigit}{company.GS1Prefix}{serialNumber.ToString(serialNumberPaddingChar)}";
+            var serialNumberFormat = $"D{SSCC_WITHOUT_CHECK_DIGIT_LENGTH - 1 - company.GS1Prefix.Length}";
+            var ssccCodeWithoutCheckDigit = $"{extensionDigit}{company.GS1Prefix}{serialNumber.ToString(serialNumberFormat)}";
             var checkDigit = GtinUtil.CalculateCheckDigit(ssccCodeWithoutCheckDigit);
             return Result<string>.Success($"{ssccCodeWithoutCheckDigit}{checkDigit}");
         }

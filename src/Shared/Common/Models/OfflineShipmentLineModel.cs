@@ -41,7 +41,7 @@ namespace Shared.Common.Models
         public decimal GetAllocatedQuantity()
         {
             // A 0/0 ratio (no unit option selected) leaves the quantity unconverted
-            return OfflineShipmentLineAllocations.Sum(dla => (dla.UOMToMainDenominator == 0 ? dla.Quantity : dla.Quantity * dla.UOMToMainNumerator / dla.UOMToMainDenominator) * (UOMToMainNumerator == 0 ? 1 : UOMToMainDenominator) / (UOMToMainNumerator == 0 ? 1 : UOMToMainNumerator));
+            return OfflineShipmentLineAllocations.Sum(allocation => (allocation.UOMToMainDenominator == 0 ? allocation.Quantity : allocation.Quantity * allocation.UOMToMainNumerator / allocation.UOMToMainDenominator) * (UOMToMainNumerator == 0 ? 1 : UOMToMainDenominator) / (UOMToMainNumerator == 0 ? 1 : UOMToMainNumerator));
         }
 
         public void RecalculateQuantity()
